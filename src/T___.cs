@@ -489,7 +489,7 @@ namespace 配筋计算软件
             {
                 if (comboBox4.SelectedItem.ToString().Trim() == "HPB235(Q235)")
                 {
-                    textBox12.Text = "0.336";
+                    textBox12.Text = "0.366";
                 }
                 else if (comboBox4.SelectedItem.ToString().Trim() == "HRB335(20MnSi)")
                 {
