@@ -1179,6 +1179,7 @@ namespace 配筋计算软件
                     str = str + "x>(ξb*ho)\n请修改截面(增大截面)\n";
                     richTextBox1.Text = str;
                     MessageBox.Show("x>(ξb*ho)，请修改截面(增大截面)！");
+                    return;
                 }
                 else
                 {

@@ -99,16 +99,16 @@ namespace 配筋计算软件.Tests
         }
 
         [Fact]
-        public void DesignPastXiBWarnsAndKeepsTypedArea()
+        public void DesignPastXiBEndsAtItsMessageAndWritesNoArea()
         {
             using (T形截面 main = Section())
             {
                 Ui.Type(main, "textBox19", "400000");
-                Ui.Type(main, "textBox16", "2000");
-                Assert.Equal(2, Ui.Click(main, "button14"));
-                Assert.Contains("x>(ξb*ho)\n请修改截面(增大截面)", Ui.Text(main, "richTextBox1"));
-                Assert.Contains("配筋率ρ=2%", Ui.Text(main, "richTextBox1"));
-                Assert.Equal("2000", Ui.Text(main, "textBox16"));
+                Assert.Equal(1, Ui.Click(main, "button14"));
+                string report = Ui.Text(main, "richTextBox1");
+                Assert.EndsWith("x>(ξb*ho)\n请修改截面(增大截面)\n", report);
+                Assert.DoesNotContain("配筋率", report);
+                Assert.Equal("", Ui.Text(main, "textBox16"));
             }
         }
 
