@@ -1172,9 +1172,10 @@ namespace 配筋计算软件
                 // 2*181,310,000/2860) = 465 - sqrt(89434.8) ≈ 165.94 mm.
                 double x = ho - Math.Sqrt(ho * ho - 2 * (M - a1 * fc * hf * (bf - b) * (ho - 0.5 * hf)) / (a1 * fc * b));
                 str = str + "求出x=" + x.ToString() + "(mm)\n";
-                // Limit on the compression depth. Example: 0.55*465 = 255.75 mm. Past it, only the
+                // Limit on the compression depth. Example: 0.55*465 = 255.75 mm. Past it, or when M
+                // is so large that the square-root argument is negative and x is NaN, only the
                 // message is shown and textBox16 is not written on this branch.
-                if (x > xb * ho)
+                if (double.IsNaN(x) || x > xb * ho)
                 {
                     str = str + "x>(ξb*ho)\n请修改截面(增大截面)\n";
                     richTextBox1.Text = str;
