@@ -6,7 +6,7 @@ using Xunit;
 namespace 配筋计算软件.Tests
 {
     /// <summary>
-    /// The section that the comments of T___.cs work through by hand: b 200, h 500, as 35,
+    /// The section that the comments of T形截面.cs work through by hand: b 200, h 500, as 35,
     /// bf' 400, hf' 100, C30 (fc 14.3) and HRB335 (fy 300), with ξb 0.55, ρmin 0.215 and αsb
     /// 0.3988 looked up. Expected values are from that hand calculation.
     /// </summary>
