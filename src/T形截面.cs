@@ -1084,25 +1084,25 @@ namespace 配筋计算软件
         /// </summary>
         private void button14_Click(object sender, EventArgs e)
         {
-            float h = float.Parse(textBox15.Text.ToString().Trim());
-            float b = float.Parse(textBox20.Text.ToString().Trim());
-            float hf = float.Parse(textBox1.Text.ToString().Trim());
-            float bf = float.Parse(textBox2.Text.ToString().Trim());
-            float M = float.Parse(textBox19.Text.ToString().Trim());
+            float h = float.Parse(textBox15.Text.Trim());
+            float b = float.Parse(textBox20.Text.Trim());
+            float hf = float.Parse(textBox1.Text.Trim());
+            float bf = float.Parse(textBox2.Text.Trim());
+            float M = float.Parse(textBox19.Text.Trim());
             // M is entered in N·m. Multiplying by 1000 gives N·mm, which matches mm dimensions and
             // N/mm² strengths. Example: 150000 becomes 1.5e8.
             M = M * 1000;
-            float fc = float.Parse(textBox17.Text.ToString().Trim());
-            float fy = float.Parse(textBox18.Text.ToString().Trim());
-            float as1 = float.Parse(textBox14.Text.ToString().Trim());
-            float a1 = float.Parse(textBox13.Text.ToString().Trim());
-            float Min = float.Parse(textBox12.Text.ToString().Trim());
+            float fc = float.Parse(textBox17.Text.Trim());
+            float fy = float.Parse(textBox18.Text.Trim());
+            float as1 = float.Parse(textBox14.Text.Trim());
+            float a1 = float.Parse(textBox13.Text.Trim());
+            float Min = float.Parse(textBox12.Text.Trim());
             // ρmin is entered in percent. Example: 0.215 becomes 0.00215.
             Min = Min / 100;
-            float Max = float.Parse(textBox4.Text.ToString().Trim());
+            float Max = float.Parse(textBox4.Text.Trim());
             // Effective depth. Example: 500 - 35 = 465 mm.
             float ho = h - as1;
-            float xb=float.Parse(textBox24.Text.ToString().Trim());
+            float xb=float.Parse(textBox24.Text.Trim());
             string str;
             float mu;
             double a;
@@ -1195,7 +1195,7 @@ namespace 配筋计算软件
             }
             // As is read back from textBox16 as displayed. The ratio is a percentage of the web
             // area. Example: 1149.8*100/(200*500) ≈ 1.15%.
-            Asr = float.Parse(textBox16.Text.ToString().Trim());
+            Asr = float.Parse(textBox16.Text.Trim());
             ρ = Asr * 100 / (b * h);
             richTextBox1.Text += "配筋率ρ=" + ρ.ToString() +"%\n";
             MessageBox.Show("计算完毕！");
@@ -1207,20 +1207,20 @@ namespace 配筋计算软件
         /// </summary>
         private void button13_Click(object sender, EventArgs e)
         {
-            float h = float.Parse(textBox15.Text.ToString().Trim());
-            float b = float.Parse(textBox20.Text.ToString().Trim());
-            float hf = float.Parse(textBox1.Text.ToString().Trim());
-            float bf = float.Parse(textBox2.Text.ToString().Trim());
-            float As = float.Parse(textBox16.Text.ToString().Trim());
-            float fc = float.Parse(textBox17.Text.ToString().Trim());
-            float fy = float.Parse(textBox18.Text.ToString().Trim());
-            float as1 = float.Parse(textBox14.Text.ToString().Trim());
-            float a1 = float.Parse(textBox13.Text.ToString().Trim());
-            float Min = float.Parse(textBox12.Text.ToString().Trim());
+            float h = float.Parse(textBox15.Text.Trim());
+            float b = float.Parse(textBox20.Text.Trim());
+            float hf = float.Parse(textBox1.Text.Trim());
+            float bf = float.Parse(textBox2.Text.Trim());
+            float As = float.Parse(textBox16.Text.Trim());
+            float fc = float.Parse(textBox17.Text.Trim());
+            float fy = float.Parse(textBox18.Text.Trim());
+            float as1 = float.Parse(textBox14.Text.Trim());
+            float a1 = float.Parse(textBox13.Text.Trim());
+            float Min = float.Parse(textBox12.Text.Trim());
             Min = Min / 100;
-            float Max = float.Parse(textBox4.Text.ToString().Trim());
+            float Max = float.Parse(textBox4.Text.Trim());
             float ho = h - as1;
-            float xb = float.Parse(textBox24.Text.ToString().Trim());
+            float xb = float.Parse(textBox24.Text.Trim());
             string str;
             float ax;
             double ξ;
