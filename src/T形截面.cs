@@ -1105,7 +1105,7 @@ namespace 配筋计算软件
             float xb=float.Parse(textBox24.Text.Trim());
             string str;
             float mu;
-            double a;
+            double αs;
             double ξ;
             double As;
             float Asr;
@@ -1132,12 +1132,12 @@ namespace 配筋计算软件
             {
                 str = str + "M<=α1*fc*bf'*hf'*(ho-hf'/2)\n属第一类T形截面\n";
                  // Example: 1.5e8/(14.3*400*465²) = 1.5e8/1,236,807,000 ≈ 0.12128.
-                 a = M / (a1 * fc * bf * ho * ho);
+                 αs = M / (a1 * fc * bf * ho * ho);
                 // ξ inverts αs = ξ(1 - ξ/2). Because M <= mu, αs never exceeds t(1 - t/2) with t =
                 // hf/ho, and that peaks at 0.5. So for positive inputs the square-root argument
                 // stays at or above zero. Example: 1 - sqrt(1 - 2*0.12128) ≈ 0.12969.
-                ξ = 1 - Math.Sqrt(1 - 2 * a);
-                str = str + "计算出αs=" + a.ToString() + "\nξ=" + ξ.ToString() + "\n";
+                ξ = 1 - Math.Sqrt(1 - 2 * αs);
+                str = str + "计算出αs=" + αs.ToString() + "\nξ=" + ξ.ToString() + "\n";
                 // Steel force balances the flange-width block. Example: 0.12969*400*465*14.3/300 ≈
                 // 1149.8 mm².
                 As = ξ * bf * ho * a1 * fc / fy;
